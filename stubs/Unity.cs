@@ -31,12 +31,12 @@ namespace Networking
 class DownloadHandler { public byte[] data; public string text => System.Text.Encoding.UTF8.GetString(data); }
 class UnityWebRequest(string url)
 {
-    public bool isError; public string error; public DownloadHandler downloadHandler = new();
+    public bool isError => error != null; public string error; public DownloadHandler downloadHandler = new();
     public static UnityWebRequest Get(string url) => new(url);
     public object Send() // a real GET; HttpClient honours HTTP_PROXY
     {
         try { downloadHandler.data = new System.Net.Http.HttpClient().GetByteArrayAsync(url).Result; }
-        catch (Exception e) { isError = true; error = e.GetBaseException().Message; }
+        catch (Exception e) { error = e.GetBaseException().Message; }
         return null;
     }
 }
