@@ -17,7 +17,7 @@ class MyBehaviour : MonoBehaviour
     IEnumerator GetText()
     {
         
-        UnityWebRequest www = UnityWebRequest.Get("http://files.example/Zombie.txt");
+        using UnityWebRequest www = UnityWebRequest.Get("http://files.example/Zombie.txt");
         // Resumes once the request completes or fails.
         yield return www.Send();
 

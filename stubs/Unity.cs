@@ -29,11 +29,11 @@ public class MonoBehaviour
 namespace Networking
 {
 class DownloadHandler { public byte[] data; public string text => System.Text.Encoding.UTF8.GetString(data); }
-class UnityWebRequest(string url)
+class UnityWebRequest(string url) : IDisposable
 {
     public bool isError => error != null; public string error; public DownloadHandler downloadHandler = new();
-    public static UnityWebRequest Get(string url) => new(url);
-    public object Send() // a real GET; HttpClient honours HTTP_PROXY
+    public static UnityWebRequest Get(string url) => new(url); public void Dispose() { }
+    public object Send()
     {
         try { downloadHandler.data = new System.Net.Http.HttpClient().GetByteArrayAsync(url).Result; }
         catch (Exception e) { error = e.GetBaseException().Message; }
